@@ -45,18 +45,20 @@ namespace MultiTimer
         {
             OptionForm dialog = My.MyProject.Forms.OptionForm;
             CountDownPanel[] panels = Panels;
+            TextBox[] titles = dialog.Titles;
+            NumericUpDown[] times = dialog.Times;
             for (int i = 0; i < panels.Length; i++)
             {
-                dialog.Titles[i].Text = panels[i].Title;
-                dialog.Times[i].Value = panels[i].CountDownTime / 1000;
+                titles[i].Text = panels[i].Title;
+                times[i].Value = panels[i].CountDownTime / 1000;
             }
 
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
                 for (int i = 0; i < panels.Length; i++)
                 {
-                    panels[i].Title = dialog.Titles[i].Text;
-                    panels[i].CountDownTime = (int)dialog.Times[i].Value * 1000;
+                    panels[i].Title = titles[i].Text;
+                    panels[i].CountDownTime = (int)times[i].Value * 1000;
                     panels[i].PanelUpdate();
                 }
             }

@@ -65,7 +65,7 @@ namespace MultiTimer.Tests
         [InlineData(60000, 40200, "00:00:19", "Orange")]   // 15 to 29 s: orange in the upper half of a second
         [InlineData(60000, 50730, "00:00:09", "Red")]      // 5 to 14 s: millis 270 is red every 250
         [InlineData(60000, 57850, "00:00:02", "Red")]      // 1 to 4 s: millis 150 is red every 100
-        [InlineData(60000, 57750, "00:00:02", "Default")]  // millis 250 is not
+        [InlineData(60000, 57750, "00:00:02", "Default")]  // millis 250 is not red every 100
         [InlineData(60000, 59500, "00:00:00", "Red")]      // last second: solid red
         [InlineData(0, 12345, "00:00:00", null)]           // no countdown time: no modulo, colour kept
         public void PanelUpdateShowsRemainingTimeAndFlashColour(int countDownTime, int time, string label, string colour)
