@@ -17,11 +17,6 @@ namespace MultiTimer
 
         private void CountDownPanel_Load(object sender, EventArgs e)
         {
-            // Load overwrites these fields, so a Title or time set before the control loads is
-            // lost from the field. The label keeps its text only until the next PanelUpdate.
-            _Title = "Caption";
-            _CountDownTime = 0;
-            _Time = 0;
             // The colour in effect at Load becomes the one the flashing returns to.
             _DefaultColor = BackColor;
         }
@@ -209,9 +204,9 @@ namespace MultiTimer
             }
         }
 
-        private string _Title;
-        private int _CountDownTime;
-        private int _Time;
+        private string _Title = "Caption";
+        private int _CountDownTime = 0;
+        private int _Time = 0;
         private Color _DefaultColor;
     }
 }

@@ -40,9 +40,12 @@ namespace MultiTimer.Tests
         [Fact]
         public void StartCountsDownEachPanelOnTimerTicks()
         {
-            MainForm form = ShownMainForm();
+            // Set before the form shows, so the panels' Load comes after.
+            MainForm form = MyProject.Forms.MainForm;
+            form.CountDownPanel1.Title = "Tea";
             form.CountDownPanel1.CountDownTime = 60000;
             form.CountDownPanel2.CountDownTime = 1000;
+            form.Show();
 
             form.btnStart.PerformClick();
             Stopwatch waited = Stopwatch.StartNew();
@@ -53,6 +56,7 @@ namespace MultiTimer.Tests
             form.tmrUpdate.Enabled = false;
 
             Assert.True(form.CountDownPanel1.Time > 0);
+            Assert.Equal("Tea", form.CountDownPanel1.lblTitle.Text);
             Assert.Equal("00:00:59", form.CountDownPanel1.lblTime.Text);
             Assert.Equal("00:00:00", form.CountDownPanel2.lblTime.Text);
             Assert.Equal(Color.Red, form.CountDownPanel2.BackColor);
