@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace MultiTimer
 {
@@ -34,8 +33,8 @@ namespace MultiTimer
                 remaining = checked(_CountDownTime - _Time % _CountDownTime);
                 // Conversion.Int floors, so 14500 gives 14 seconds with 500 left in millis.
                 // Anything up to 4999 still counts as second 4.
-                seconds = checked((int)Math.Round(Conversion.Int(remaining / (double)1000)));
-                millis = Conversion.Int(remaining % 1000);
+                seconds = (int)Conversion.Int(remaining / 1000.0);
+                millis = remaining % 1000;
                 switch (seconds)
                 {
                     // The last second is solid red with no flashing.
