@@ -43,8 +43,8 @@ namespace MultiTimer
             // 
             // lblTime
             // 
-            this.lblTime.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-            this.lblTime.Font = new Font("ＭＳ ゴシック", 24F, FontStyle.Regular, GraphicsUnit.Point, (byte)128);
+            this.lblTime.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.lblTime.Font = new Font("ＭＳ ゴシック", 24F, FontStyle.Regular, GraphicsUnit.Point, 128);
             this.lblTime.Location = new Point(0, 21);
             this.lblTime.Name = "lblTime";
             this.lblTime.Size = new Size(155, 33);
@@ -54,8 +54,8 @@ namespace MultiTimer
             // 
             // lblTitle
             // 
-            this.lblTitle.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
-            this.lblTitle.Font = new Font("ＭＳ ゴシック", 12F, FontStyle.Regular, GraphicsUnit.Point, (byte)128);
+            this.lblTitle.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.lblTitle.Font = new Font("ＭＳ ゴシック", 12F, FontStyle.Regular, GraphicsUnit.Point, 128);
             this.lblTitle.Location = new Point(0, 0);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new Size(155, 24);
